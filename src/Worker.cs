@@ -7,11 +7,13 @@ public class Worker : MonoBehaviour
     public BuildingScript building;
     private NavMeshAgent agent;
     public GameObject charMesh;
+    private float pingPongLength;
 
     // Start is called before the first frame update
     void Start()
     {
         agent = GetComponent<NavMeshAgent>();
+        pingPongLength = Random.Range(0.9f, 1.1f);
     }
 
     // Update is called once per frame
@@ -37,9 +39,7 @@ public class Worker : MonoBehaviour
             Destroy(gameObject);
         }
 
-        // The PingPong length is re-rolled every frame, so the tilt jitters between 0 and about
-        // -66 degrees; at Time.time 1.5 with length 1 it gives -30.
-        float yRot = Mathf.PingPong(Time.time / 3f, Random.Range(0.9f, 1.1f)) * -60f;
+        float yRot = Mathf.PingPong(Time.time / 3f, pingPongLength) * -60f;
         charMesh.transform.localEulerAngles = new Vector3(0, -90f, yRot);
 
 
