@@ -30,6 +30,7 @@ public class Worker : MonoBehaviour
         {
             mySpawner.UpdateBuildings();
             Destroy(gameObject);
+            return;
         }
 
         if (pathComplete())
