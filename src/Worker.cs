@@ -40,8 +40,8 @@ public class Worker : MonoBehaviour
             Destroy(gameObject);
         }
 
-        float yRot = Mathf.PingPong(Time.time / 3f, pingPongLength) * -60f;
-        charMesh.transform.localEulerAngles = new Vector3(0, -90f, yRot);
+        float zRot = Mathf.PingPong(Time.time / 3f, pingPongLength) * -60f;
+        charMesh.transform.localEulerAngles = new Vector3(0, -90f, zRot);
 
 
     }
